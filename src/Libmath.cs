@@ -41,7 +41,7 @@ namespace MathLibrary {
             uint result = number;
             // number is already used as first number
             for (uint i = number - 1; i > 1; i -= 1) {
-                result *= i;
+                result = checked(result * i);
             }
             return result;
         }

@@ -36,6 +36,7 @@ public class LibmathTests {
         Assert.Equal(1u, math.Factorial(0));
         Assert.Equal(1u, math.Factorial(1));
         Assert.Equal(120u, math.Factorial(5));
+        Assert.Throws<System.OverflowException>(() => math.Factorial(13));
     }
     [Fact]
     public void Abs() {
